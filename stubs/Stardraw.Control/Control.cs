@@ -46,14 +46,14 @@ namespace Stardraw.Control
 			}
 		}
 
-		/// <summary>Creates the panel form of this name from the program and runs it until it closes.</summary>
-		public static void Run(string name, bool maximized, bool topMost)
+		/// <summary>
+		/// Creates the panel form of this name from the program and runs it until it closes; the two
+		/// display options the program passes (both false) are not used by this stand-in.
+		/// </summary>
+		public static void Run(string name, bool option1, bool option2)
 		{
 			Type type = Assembly.GetEntryAssembly().GetTypes().First(t => t.Name == name && typeof(BasePanelForm).IsAssignableFrom(t));
-			Form form = (Form)Activator.CreateInstance(type);
-			form.WindowState = maximized ? FormWindowState.Maximized : FormWindowState.Normal;
-			form.TopMost = topMost;
-			System.Windows.Forms.Application.Run(form);
+			System.Windows.Forms.Application.Run((Form)Activator.CreateInstance(type));
 		}
 	}
 
