@@ -85,28 +85,28 @@ namespace StardrawController
    // Properties are keyed by port GUID, so these must match com1Port's and com2Port's GUIDs;
    // together they give 9600 baud, 8 data bits, no parity and one stop bit, with 2048-entry buffers
    // and DTR and RTS off.
-   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "BaudRate", (int)9600);
+   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "BaudRate", 9600);
    computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "PortName", "COM1");
    computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "StopBits", Stardraw.Computer.StopBits.One);
-   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "DataBits", (int)8);
+   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "DataBits", 8);
    computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "Parity", Stardraw.Computer.Parity.None);
-   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "DtrEnable", (bool)false);
-   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "RtsEnable", (bool)false);
-   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "TransmitBufferSize", (int)2048);
-   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "ReceiveBufferSize", (int)2048);
-   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "BaudRate", (int)9600);
+   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "DtrEnable", false);
+   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "RtsEnable", false);
+   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "TransmitBufferSize", 2048);
+   computerInstance.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "ReceiveBufferSize", 2048);
+   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "BaudRate", 9600);
    computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "PortName", "COM2");
    computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "StopBits", Stardraw.Computer.StopBits.One);
-   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "DataBits", (int)8);
+   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "DataBits", 8);
    computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "Parity", Stardraw.Computer.Parity.None);
-   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "DtrEnable", (bool)false);
-   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "RtsEnable", (bool)false);
-   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "TransmitBufferSize", (int)2048);
-   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "ReceiveBufferSize", (int)2048);
+   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "DtrEnable", false);
+   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "RtsEnable", false);
+   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "TransmitBufferSize", 2048);
+   computerInstance.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "ReceiveBufferSize", 2048);
    // This overload takes one string key that begins with the port's Name ("MIDI In", "MIDI Out"),
    // so renaming a port means changing these keys too; device 0 is set for both directions.
-   computerInstance.SetPortInstanceProperty("MIDI In DeviceID", (System.Int32)0);
-   computerInstance.SetPortInstanceProperty("MIDI Out DeviceID", (System.Int32)0);
+   computerInstance.SetPortInstanceProperty("MIDI In DeviceID", 0);
+   computerInstance.SetPortInstanceProperty("MIDI Out DeviceID", 0);
    // Adding the instance here makes its ports visible to the FindPortInstance calls at the end.
    PanelApplication.ProductInstances.Add(computerInstance);
    Stardraw.Project.Manufacturer nodeManufacturer = new Stardraw.Project.Manufacturer(new System.Guid("c5be1eac-2683-4f14-a621-e5710958759c"), "Media Technology Systems", Stardraw.Project.Author.kind.Manual);
@@ -130,10 +130,10 @@ namespace StardrawController
    nodeInstance.Product = nodeProduct;
    // The keys begin with the port Name "Cobranet"; the node is reached at "localhost" with the
    // read and write community strings set below.
-   nodeInstance.SetPortInstanceProperty("Cobranet MinimumPollPeriod", (System.Int32)200);
+   nodeInstance.SetPortInstanceProperty("Cobranet MinimumPollPeriod", 200);
    nodeInstance.SetPortInstanceProperty("Cobranet Address", "localhost");
-   nodeInstance.SetPortInstanceProperty("Cobranet SnmpTimeout", (System.Int32)10);
-   nodeInstance.SetPortInstanceProperty("Cobranet PacketDelay", (System.Int32)100);
+   nodeInstance.SetPortInstanceProperty("Cobranet SnmpTimeout", 10);
+   nodeInstance.SetPortInstanceProperty("Cobranet PacketDelay", 100);
    nodeInstance.SetPortInstanceProperty("Cobranet ReadCommunity", "public");
    nodeInstance.SetPortInstanceProperty("Cobranet WriteCommunity", "private");
    // This must come before the connection lines, which look up this instance's port by GUID.
